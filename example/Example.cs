@@ -1,0 +1,27 @@
+#:project ../src/Program.csproj
+using System;
+using CentralizedAPI.Responses;
+using Common.Models;
+using Entities;
+using Newtonsoft.Json;
+
+var account = new Account
+{
+    Id = 1,
+    CreatedAt = new DateTime(2026, 1, 1, 0, 0, 0, DateTimeKind.Utc),
+    UpdatedAt = new DateTime(2026, 2, 1, 0, 0, 0, DateTimeKind.Utc),
+    Status = TranslatedResponseStatus.TooManyRequest,
+    HiddenSections = [HideableSection.LicenseTab, HideableSection.ReportingSection],
+    PasswordElements = [PasswordElement.Uppercase, PasswordElement.SpecialChar]
+};
+Console.WriteLine(JsonConvert.SerializeObject(account, Formatting.Indented));
+
+class Account : IEntity, ITimestamped
+{
+    public int Id { get; set; }
+    public DateTime CreatedAt { get; set; }
+    public DateTime UpdatedAt { get; set; }
+    public TranslatedResponseStatus Status { get; set; }
+    public HideableSection[] HiddenSections { get; set; } = [];
+    public PasswordElement[] PasswordElements { get; set; } = [];
+}
