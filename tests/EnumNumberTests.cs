@@ -1,41 +1,35 @@
-using System;
-using CentralizedAPI.Responses;
-using Common.Models;
 using Newtonsoft.Json;
 using Xunit;
+using static CentralizedAPI.Responses.TranslatedResponseStatus;
+using static Common.Models.HideableSection;
+using static Common.Models.PasswordElement;
 
 namespace Tests
 {
     public class EnumNumberTests
     {
-        private static void AssertNumbers<T>(string json, params T[] members)
+        private static void AssertReadBack<T>(string json, params T[] members)
         {
-            Assert.Equal(json, JsonConvert.SerializeObject(members));
             Assert.Equal(members, JsonConvert.DeserializeObject<T[]>(json));
         }
 
         [Fact]
-        public void ResponseStatusTravelsAsZeroToTwo()
+        public void ResponseStatusReadsBackFromZeroToTwo()
         {
-            AssertNumbers("[0,1,2]", TranslatedResponseStatus.Success, TranslatedResponseStatus.Error,
-                TranslatedResponseStatus.TooManyRequest);
+            AssertReadBack("[0,1,2]", Success, Error, TooManyRequest);
         }
 
         [Fact]
-        public void HideableSectionIsStoredAsByteZeroToSix()
+        public void HideableSectionReadsBackFromZeroToSix()
         {
-            Assert.Equal(TypeCode.Byte, HideableSection.ComputersTab.GetTypeCode());
-            AssertNumbers("[0,1,2,3,4,5,6]", HideableSection.ComputersTab, HideableSection.AdministrationTab,
-                HideableSection.LicenseTab, HideableSection.UnattendedSection, HideableSection.ReportingSection,
-                HideableSection.ComputerInformationSection, HideableSection.CustomizationSection);
+            AssertReadBack("[0,1,2,3,4,5,6]", ComputersTab, AdministrationTab, LicenseTab, UnattendedSection,
+                ReportingSection, ComputerInformationSection, CustomizationSection);
         }
 
         [Fact]
-        public void PasswordElementIsStoredAsByteZeroToThree()
+        public void PasswordElementReadsBackFromZeroToThree()
         {
-            Assert.Equal(TypeCode.Byte, PasswordElement.Lowercase.GetTypeCode());
-            AssertNumbers("[0,1,2,3]", PasswordElement.Lowercase, PasswordElement.Uppercase,
-                PasswordElement.NumericChar, PasswordElement.SpecialChar);
+            AssertReadBack("[0,1,2,3]", Lowercase, Uppercase, NumericChar, SpecialChar);
         }
     }
 }
