@@ -5,16 +5,15 @@ using Common.Models;
 using Entities;
 using Newtonsoft.Json;
 
-var account = new Account
+Console.WriteLine(JsonConvert.SerializeObject(new Account
 {
     Id = 1,
-    CreatedAt = new DateTime(2026, 1, 1, 0, 0, 0, DateTimeKind.Utc),
-    UpdatedAt = new DateTime(2026, 2, 1, 0, 0, 0, DateTimeKind.Utc),
+    CreatedAt = new DateTime(2026, 1, 1),
+    UpdatedAt = new DateTime(2026, 2, 1),
     Status = TranslatedResponseStatus.TooManyRequest,
     HiddenSections = [HideableSection.LicenseTab, HideableSection.ReportingSection],
     PasswordElements = [PasswordElement.Uppercase, PasswordElement.SpecialChar]
-};
-Console.WriteLine(JsonConvert.SerializeObject(account, Formatting.Indented));
+}));
 
 class Account : IEntity, ITimestamped
 {
